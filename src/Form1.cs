@@ -247,8 +247,8 @@ namespace TransientHeatInBarApp
 
 			
 			step =0;
-			// Columns 0 to NumStep - 1 are drawn. Column NumStep is filled but not plotted.
-			while (step < NumStep)
+			// Columns 0 to NumStep are drawn, the temperatures after the last step included.
+			while (step <= NumStep)
 			{
 				double [] plotTemperature = new double[NumNodes] ;
 				for(int i=0; i<NumNodes; i=i+1)
