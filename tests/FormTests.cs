@@ -1,0 +1,54 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+using TransientHeatInBarApp;
+
+namespace TransientHeatInBarApp.Tests
+{
+	public class FormTests
+	{
+		static bool RedNear(Bitmap bmp, int x, int y)
+		{
+			for (int i = x - 1; i <= x + 1; i++)
+				for (int j = y - 1; j <= y + 1; j++)
+					if (bmp.GetPixel(i, j).ToArgb() == Color.Red.ToArgb()) return true;
+			return false;
+		}
+
+		[Fact]
+		public void StartedFormHasItsIconAndPaintsThePlot()
+		{
+			using (Form1 form = new Form1())
+			{
+				// The placeholder is 32 pixels wide, the default icon 16.
+				Assert.Equal(32, form.Icon.Width);
+				// Every 10th step of the default 10: the initial profile and the last one.
+				form.Controls.Find("TempPlotNumberOfStepsToSkip", true)[0].Text = "10";
+				Control plot = form.Controls.Find("TempPlot", true)[0];
+				using (Bitmap bmp = new Bitmap(plot.Width, plot.Height))
+				{
+					plot.DrawToBitmap(bmp, new Rectangle(0, 0, plot.Width, plot.Height));
+					// The initial 0 lies on the x axis, the hottest temperature, mid-bar after the
+					// last step, at the top of the frame.
+					Assert.True(RedNear(bmp, 100, 260));
+					Assert.True(RedNear(bmp, 160, 20));
+				}
+			}
+		}
+
+		[Fact]
+		public void ProfileIsMappedIntoThePlotFrame()
+		{
+			using (Bitmap bmp = new Bitmap(304, 328))
+			using (Graphics dc = Graphics.FromImage(bmp))
+			{
+				dc.Clear(Color.White);
+				fem.myDrawBar(dc, new[] { 2.0, 6.0, 10.0 }, new[] { 0.0, 5.0, 20.0 }, 3, new[] { 2.0, 10.0, -20.0, 20.0 },
+					false, false, false, false, true);
+				Assert.True(RedNear(bmp, 40, 140));
+				Assert.True(RedNear(bmp, 280, 20));
+				Assert.False(RedNear(bmp, 280, 260));
+			}
+		}
+	}
+}
