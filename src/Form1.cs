@@ -146,10 +146,11 @@ namespace TransientHeatInBarApp
 			double [] ElemValsDefHeatFlux  = new double[10] ;
 
 	
-			// With both ends checked, no heat flux is passed and the solve still runs.
+			// With both ends checked, the panel says so in place of the plot and nothing is solved.
 			if ( HeatFluxBCOnL.Checked == true   &&  HeatFluxBCOnR.Checked == true )
 			{
-				MessageBox.Show("Cannot have two heat flux boundary conditions.", "The Event Information");
+				pe.Graphics.DrawString("Cannot have two heat flux boundary conditions.", this.Font, Brushes.Black, new RectangleF(8, 8, 200, 40));
+				return;
 			}
 			else
 			{
@@ -261,9 +262,9 @@ namespace TransientHeatInBarApp
 					fem.myDrawBar(dc, xpos, plotTemperature, NumNodes, axlim, true, true ,true, false, true);
 				}
 				else{fem.myDrawBar(dc, xpos, plotTemperature, NumNodes, axlim, false, false ,false, false, true);}
-				// The skip value must be a positive integer for this loop to advance. A skip of 3
-				// draws columns 0, 3, 6 and 9.
-				step = step + System.Convert.ToInt32(TempPlotNumberOfStepsToSkip.Text) ;
+				// A skip below 1 is taken as 1, so the loop always advances. A skip of 3 draws
+				// columns 0, 3, 6 and 9.
+				step = step + System.Math.Max(1, System.Convert.ToInt32(TempPlotNumberOfStepsToSkip.Text)) ;
 			}
 
 

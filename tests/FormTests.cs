@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 using TransientHeatInBarApp;
@@ -34,6 +36,41 @@ namespace TransientHeatInBarApp.Tests
 					Assert.True(RedNear(bmp, 160, 20));
 				}
 			}
+		}
+
+		// Paints the plot panel of a new form on a thread of its own; null when the paint has not
+		// ended within ten seconds.
+		static Bitmap PaintPlot(Action<Form1> set)
+		{
+			Bitmap bmp = null;
+			Task paint = Task.Run(() =>
+			{
+				using (Form1 form = new Form1())
+				{
+					set(form);
+					Control plot = form.Controls.Find("TempPlot", true)[0];
+					bmp = new Bitmap(plot.Width, plot.Height);
+					plot.DrawToBitmap(bmp, new Rectangle(0, 0, plot.Width, plot.Height));
+				}
+			});
+			return paint.Wait(10000) ? bmp : null;
+		}
+
+		[Fact]
+		public void PaintEndsWithAZeroSkipOrTwoHeatFluxEnds()
+		{
+			// A skip of 0 draws every step, the hottest last one included.
+			Bitmap bmp = PaintPlot(form => form.Controls.Find("TempPlotNumberOfStepsToSkip", true)[0].Text = "0");
+			Assert.NotNull(bmp);
+			Assert.True(RedNear(bmp, 160, 20));
+			// Two heat flux ends draw no plot.
+			bmp = PaintPlot(form =>
+			{
+				((RadioButton)form.Controls.Find("HeatFluxBCOnL", true)[0]).Checked = true;
+				((RadioButton)form.Controls.Find("HeatFluxBCOnR", true)[0]).Checked = true;
+			});
+			Assert.NotNull(bmp);
+			Assert.False(RedNear(bmp, 100, 260));
 		}
 
 		[Fact]
