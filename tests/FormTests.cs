@@ -17,27 +17,6 @@ namespace TransientHeatInBarApp.Tests
 			return false;
 		}
 
-		[Fact]
-		public void StartedFormHasItsIconAndPaintsThePlot()
-		{
-			using (Form1 form = new Form1())
-			{
-				// The placeholder is 32 pixels wide, the default icon 16.
-				Assert.Equal(32, form.Icon.Width);
-				// Every 10th step of the default 10: the initial profile and the last one.
-				form.Controls.Find("TempPlotNumberOfStepsToSkip", true)[0].Text = "10";
-				Control plot = form.Controls.Find("TempPlot", true)[0];
-				using (Bitmap bmp = new Bitmap(plot.Width, plot.Height))
-				{
-					plot.DrawToBitmap(bmp, new Rectangle(0, 0, plot.Width, plot.Height));
-					// The initial 0 lies on the x axis, the hottest temperature, mid-bar after the
-					// last step, at the top of the frame.
-					Assert.True(RedNear(bmp, 100, 260));
-					Assert.True(RedNear(bmp, 160, 20));
-				}
-			}
-		}
-
 		// Paints the plot panel of a new form on a thread of its own; null when the paint has not
 		// ended within ten seconds.
 		static Bitmap PaintPlot(Action<Form1> set)
@@ -54,6 +33,23 @@ namespace TransientHeatInBarApp.Tests
 				}
 			});
 			return paint.Wait(10000) ? bmp : null;
+		}
+
+		[Fact]
+		public void StartedFormHasItsIconAndPaintsThePlot()
+		{
+			Bitmap bmp = PaintPlot(form =>
+			{
+				// The placeholder is 32 pixels wide, the default icon 16.
+				Assert.Equal(32, form.Icon.Width);
+				// Every 10th step of the default 10: the initial profile and the last one.
+				form.Controls.Find("TempPlotNumberOfStepsToSkip", true)[0].Text = "10";
+			});
+			Assert.NotNull(bmp);
+			// The initial 0 lies on the x axis, the hottest temperature, mid-bar after the last
+			// step, at the top of the frame.
+			Assert.True(RedNear(bmp, 100, 260));
+			Assert.True(RedNear(bmp, 160, 20));
 		}
 
 		[Fact]
