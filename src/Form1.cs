@@ -26,11 +26,8 @@ namespace TransientHeatInBarApp
 		/// </summary>
 		private void TempPlot_Paint(object sender, PaintEventArgs pe)
 		{
-			System.Windows.Forms.Form Mainform = System.Windows.Forms.Form.ActiveForm ;
-			System.Drawing.Rectangle r = new System.Drawing.Rectangle(100,50,720, 400);
-			
 			// The form is moved and resized to 720 by 400 at (100, 50) on every repaint.
-			this.DesktopBounds = r;
+			this.DesktopBounds = new System.Drawing.Rectangle(100,50,720, 400);
 
 			int NumNodes ;
 			NumNodes = System.Convert.ToInt32(NumberOfNodes.Text) ; 
@@ -62,7 +59,7 @@ namespace TransientHeatInBarApp
 			hx = a / System.Convert.ToDouble( NumNodes - 1) ;
 			for(n=0;n<NumNodes; n=n+1)
 			{
-				xpos[n] = (double)(n) * hx ;
+				xpos[n] = n * hx ;
 				Console.Write(" Node = {0}, x = {1}  \n", n, xpos[n]) ;
                 
 			}
